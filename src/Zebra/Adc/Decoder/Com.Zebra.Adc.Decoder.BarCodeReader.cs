@@ -8,8 +8,8 @@ namespace Com.Zebra.Adc.Decoder {
 	[global::Android.Runtime.Register ("com/zebra/adc/decoder/BarCodeReader", DoNotGenerateAcw=true)]
 	public partial class BarCodeReader : global::Java.Lang.Object {
 		/// <summary>
-		/// All member lookups in this type, including those in the nested invoker, resolve method
-		/// IDs through this one peer-members table keyed by the Java class name.
+		/// All member lookups in this type resolve method IDs through this one peer-members table
+		/// keyed by the Java class name; each nested invoker has a table of its own.
 		/// </summary>
 		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/zebra/adc/decoder/BarCodeReader", typeof (BarCodeReader));
 
@@ -595,6 +595,51 @@ namespace Com.Zebra.Adc.Decoder {
 			return new global::Com.Zebra.Adc.Decoder.BarCodeReader.IOnZoomChangeListenerImplementor (this);
 		}
 
+		/// <summary>
+		/// Carries one OnZoomChange call to the ZoomChange event: P0 is the zoom, P1 whether the
+		/// zoom has stopped, and P2 the reader.
+		/// </summary>
+		public partial class ZoomChangeEventArgs : global::System.EventArgs {
+			public ZoomChangeEventArgs (int p0, bool p1, global::Com.Zebra.Adc.Decoder.BarCodeReader p2)
+			{
+				P0 = p0;
+				P1 = p1;
+				P2 = p2;
+			}
+
+			public int P0 { get; }
+			public bool P1 { get; }
+			public global::Com.Zebra.Adc.Decoder.BarCodeReader P2 { get; }
+		}
+
+		/// <summary>
+		/// The listener that the ZoomChange event registers: it raises Handler with the reader it
+		/// was created for as the sender.
+		/// </summary>
+		internal sealed partial class IOnZoomChangeListenerImplementor : global::Java.Lang.Object, IOnZoomChangeListener {
+
+			readonly object sender;
+
+			public IOnZoomChangeListenerImplementor (object sender)
+			{
+				this.sender = sender;
+			}
+
+			public EventHandler<ZoomChangeEventArgs> Handler;
+
+			public void OnZoomChange (int p0, bool p1, global::Com.Zebra.Adc.Decoder.BarCodeReader p2)
+			{
+				var __h = Handler;
+				if (__h != null)
+					__h (sender, new ZoomChangeEventArgs (p0, p1, p2));
+			}
+
+			internal static bool __IsEmpty (IOnZoomChangeListenerImplementor value)
+			{
+				return value.Handler == null;
+			}
+		}
+
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader']/method[@name='startDecode' and count(parameter)=0]"
 		[Register ("startDecode", "()I", "")]
 		public unsafe int StartDecode ()
@@ -709,7 +754,14 @@ namespace Com.Zebra.Adc.Decoder {
 		[global::Android.Runtime.Register ("com/zebra/adc/decoder/BarCodeReader$AutoFocusCallback", DoNotGenerateAcw=true)]
 		internal partial class IAutoFocusCallbackInvoker : global::Java.Lang.Object, IAutoFocusCallback {
 
+			static readonly JniPeerMembers _members = new XAPeerMembers ("com/zebra/adc/decoder/BarCodeReader$AutoFocusCallback", typeof (IAutoFocusCallbackInvoker));
+
 			IntPtr class_ref;
+
+			public IAutoFocusCallbackInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+			{
+				class_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			}
 
 			/// <summary>
 			/// Wraps a Java handle as the callback interface. The transfer value decides who
@@ -738,6 +790,99 @@ namespace Com.Zebra.Adc.Decoder {
 
 			static Delegate cb_onAutoFocus_ZLcom_zebra_adc_decoder_BarCodeReader_;
 			IntPtr id_onAutoFocus_ZLcom_zebra_adc_decoder_BarCodeReader_;
+
+			static Delegate GetOnAutoFocus_ZLcom_zebra_adc_decoder_BarCodeReader_Handler ()
+			{
+				if (cb_onAutoFocus_ZLcom_zebra_adc_decoder_BarCodeReader_ == null)
+					cb_onAutoFocus_ZLcom_zebra_adc_decoder_BarCodeReader_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, bool, IntPtr>) n_OnAutoFocus_ZLcom_zebra_adc_decoder_BarCodeReader_);
+				return cb_onAutoFocus_ZLcom_zebra_adc_decoder_BarCodeReader_;
+			}
+
+			static void n_OnAutoFocus_ZLcom_zebra_adc_decoder_BarCodeReader_ (IntPtr jnienv, IntPtr native__this, bool p0, IntPtr native_p1)
+			{
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Zebra.Adc.Decoder.BarCodeReader.IAutoFocusCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				var p1 = global::Java.Lang.Object.GetObject<global::Com.Zebra.Adc.Decoder.BarCodeReader> (native_p1, JniHandleOwnership.DoNotTransfer);
+				__this.OnAutoFocus (p0, p1);
+			}
+
+			public unsafe void OnAutoFocus (bool p0, global::Com.Zebra.Adc.Decoder.BarCodeReader p1)
+			{
+				if (id_onAutoFocus_ZLcom_zebra_adc_decoder_BarCodeReader_ == IntPtr.Zero)
+					id_onAutoFocus_ZLcom_zebra_adc_decoder_BarCodeReader_ = JNIEnv.GetMethodID (class_ref, "onAutoFocus", "(ZLcom/zebra/adc/decoder/BarCodeReader;)V");
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onAutoFocus_ZLcom_zebra_adc_decoder_BarCodeReader_, __args);
+			}
+		}
+
+		// Metadata.xml XPath class reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader.Size']"
+		[global::Android.Runtime.Register ("com/zebra/adc/decoder/BarCodeReader$Size", DoNotGenerateAcw=true)]
+		public partial class Size : global::Java.Lang.Object {
+			internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/zebra/adc/decoder/BarCodeReader$Size", typeof (Size));
+
+			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+				get { return _members; }
+			}
+
+			protected Size (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+			[Register ("height")]
+			public int Height {
+				get {
+					const string __id = "height.I";
+
+					return _members.InstanceFields.GetInt32Value (__id, this);
+				}
+			}
+
+			[Register ("width")]
+			public int Width {
+				get {
+					const string __id = "width.I";
+
+					return _members.InstanceFields.GetInt32Value (__id, this);
+				}
+			}
+		}
+
+		// Metadata.xml XPath class reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader.ReaderInfo']"
+		[global::Android.Runtime.Register ("com/zebra/adc/decoder/BarCodeReader$ReaderInfo", DoNotGenerateAcw=true)]
+		public partial class ReaderInfo : global::Java.Lang.Object {
+			internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/zebra/adc/decoder/BarCodeReader$ReaderInfo", typeof (ReaderInfo));
+
+			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+				get { return _members; }
+			}
+
+			[Register (".ctor", "()V", "")]
+			public unsafe ReaderInfo () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+			}
+
+			[Register ("facing")]
+			public int Facing {
+				get {
+					const string __id = "facing.I";
+
+					return _members.InstanceFields.GetInt32Value (__id, this);
+				}
+			}
+
+			[Register ("orientation")]
+			public int Orientation {
+				get {
+					const string __id = "orientation.I";
+
+					return _members.InstanceFields.GetInt32Value (__id, this);
+				}
+			}
 		}
 	}
 }
