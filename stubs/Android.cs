@@ -21,7 +21,6 @@ namespace Android.Graphics {
 
 	/// <summary>The image formats of the preview and picture settings.</summary>
 	public static class ImageFormat {
-		public const int Rgb565 = 4;
 		public const int Nv21 = 17;
 		public const int Yuy2 = 20;
 		public const int Jpeg = 256;

@@ -26,7 +26,6 @@ namespace Java.Interop {
 		public JniArgumentValue (int value) : this () { J = value; }
 		public JniArgumentValue (bool value) : this () { J = value ? 1 : 0; }
 		public JniArgumentValue (long value) : this () { J = value; }
-		public JniArgumentValue (float value) : this () { D = value; }
 		public JniArgumentValue (double value) : this () { D = value; }
 		public JniArgumentValue (IntPtr value) : this () { L = value; }
 	}
@@ -223,7 +222,6 @@ namespace Java.Interop {
 					'I' => (int) args [i].J,
 					'Z' => args [i].J != 0,
 					'J' => args [i].J,
-					'F' => (float) args [i].D,
 					'D' => args [i].D,
 					_ => Get (args [i].L),
 				};

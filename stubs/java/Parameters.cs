@@ -26,7 +26,7 @@ namespace com.zebra.adc.decoder {
 				+ "zoom=0;max-zoom=2;zoom-ratios=100,150,200;zoom-supported=true;smooth-zoom-supported=true";
 
 			static readonly Dictionary<string, int> formats = new Dictionary<string, int> {
-				["rgb565"] = ImageFormat.Rgb565, ["yuv420sp"] = ImageFormat.Nv21, ["yuv422i-yuyv"] = ImageFormat.Yuy2, ["jpeg"] = ImageFormat.Jpeg,
+				["yuv420sp"] = ImageFormat.Nv21, ["yuv422i-yuyv"] = ImageFormat.Yuy2, ["jpeg"] = ImageFormat.Jpeg,
 			};
 
 			static readonly string [] gps = { "gps-latitude", "gps-longitude", "gps-altitude", "gps-timestamp", "gps-processing-method" };
