@@ -120,22 +120,18 @@ namespace com.zebra.adc.decoder {
 
 		public void setDecodeCallback (object callback) => decodeCallback = callback;
 
-		public int startDecode () => Arm (false);
+		public int startDecode () => Arm (false, 0);
 
-		public int startHandsFreeDecode (int mode)
-		{
-			if (!held)
-				return BCR_ERROR;
-			Call (decodeCallback, "onEvent", DECODE, BCRDR_EVENT_SCAN_MODE_CHANGED, mode, null, this);
-			return Arm (true);
-		}
+		public int startHandsFreeDecode (int mode) => Arm (true, mode);
 
-		int Arm (bool free)
+		int Arm (bool free, int mode)
 		{
 			if (!held)
 				return BCR_ERROR;
 			armed = true;
 			handsFree = free;
+			if (free)
+				Call (decodeCallback, "onEvent", DECODE, BCRDR_EVENT_SCAN_MODE_CHANGED, mode, null, this);
 			Decode ();
 			return BCR_SUCCESS;
 		}

@@ -7,33 +7,12 @@ using Xunit;
 
 public class FrameTests {
 	readonly BarCodeReader reader;
-	readonly Frames frames = new Frames ();
+	readonly Recorder frames = new Recorder ();
 
 	public FrameTests ()
 	{
 		Device.Reset ();
 		reader = BarCodeReader.Open ();
-	}
-
-	/// <summary>A caller's frame, focus and zoom callbacks: records each call as text.</summary>
-	class Frames : Java.Lang.Object, BarCodeReader.IPreviewCallback, BarCodeReader.IPictureCallback, BarCodeReader.IVideoCallback,
-		BarCodeReader.IAutoFocusCallback, BarCodeReader.IOnZoomChangeListener {
-		public readonly List<string> Calls = new List<string> ();
-		public readonly List<BarCodeReader> Readers = new List<BarCodeReader> ();
-		public byte[] Last;
-
-		void Record (string call, byte[] data, BarCodeReader reader)
-		{
-			Calls.Add (call);
-			Readers.Add (reader);
-			Last = data;
-		}
-
-		public void OnPreviewFrame (byte[] data, BarCodeReader reader) => Record ($"preview {data.Length}", data, reader);
-		public void OnPictureTaken (int format, int width, int height, byte[] data, BarCodeReader reader) => Record ($"picture {format} {width}x{height} {data.Length}", data, reader);
-		public void OnVideoFrame (int format, int width, int height, byte[] data, BarCodeReader reader) => Record ($"video {format} {width}x{height} {data.Length}", data, reader);
-		public void OnAutoFocus (bool success, BarCodeReader reader) => Record ($"focus {success}", null, reader);
-		public void OnZoomChange (int zoom, bool stopped, BarCodeReader reader) => Record ($"zoom {zoom} {stopped}", null, reader);
 	}
 
 	class Holder : Java.Lang.Object, Android.Views.ISurfaceHolder {
@@ -111,7 +90,7 @@ public class FrameTests {
 		SetPreviewSize (2, 2);
 		reader.StartVideoCapture (frames);
 		reader.StartPreview ();
-		var viewFinder = new Frames ();
+		var viewFinder = new Recorder ();
 		reader.StartViewFinder (viewFinder);
 		Device.Show (BarCodeReader.ParamNum.Code128, "V");
 
