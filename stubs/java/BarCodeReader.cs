@@ -2,6 +2,7 @@
 // device model says, over the scanner in Device.cs. Java names, Java-side values.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -88,7 +89,7 @@ namespace com.zebra.adc.decoder {
 
 		// Decoder parameters
 
-		public int setParameter (int num, int value) => setParameter (num, value.ToString ());
+		public int setParameter (int num, int value) => setParameter (num, value.ToString (CultureInfo.InvariantCulture));
 
 		public int setParameter (int num, string value)
 		{

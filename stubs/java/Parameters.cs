@@ -42,6 +42,8 @@ namespace com.zebra.adc.decoder {
 				map.Clear ();
 				foreach (var pair in flattened.Split (';', StringSplitOptions.RemoveEmptyEntries)) {
 					int eq = pair.IndexOf ('=');
+					if (eq < 0)
+						continue;
 					map [pair.Substring (0, eq)] = pair.Substring (eq + 1);
 				}
 			}
@@ -50,7 +52,7 @@ namespace com.zebra.adc.decoder {
 
 			public void set (string key, string value) => map [key] = value;
 
-			public void set (string key, int value) => set (key, value.ToString ());
+			public void set (string key, int value) => set (key, value.ToString (CultureInfo.InvariantCulture));
 
 			public void remove (string key) => map.Remove (key);
 

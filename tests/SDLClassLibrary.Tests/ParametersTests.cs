@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using Android.Graphics;
 using Com.Zebra.Adc.Decoder;
@@ -53,6 +54,22 @@ public class ParametersTests {
 	}
 
 	[Fact]
+	public void NegativeNumbersReadBackWhateverTheCulture ()
+	{
+		var culture = CultureInfo.CurrentCulture;
+		CultureInfo.CurrentCulture = new CultureInfo ("sv-SE");
+		try {
+			var p = reader.GetParameters ();
+			p.ExposureCompensation = -1;
+			Assert.Equal (-1, p.ExposureCompensation);
+			reader.SetParameter (BarCodeReader.ParamNum.C39Len1, -1);
+			Assert.Equal ("-1", reader.GetStrParameter (BarCodeReader.ParamNum.C39Len1));
+		} finally {
+			CultureInfo.CurrentCulture = culture;
+		}
+	}
+
+	[Fact]
 	public void ReadOnlySettingsComeFromTheDevice ()
 	{
 		var p = reader.GetParameters ();
@@ -78,6 +95,9 @@ public class ParametersTests {
 		q.Unflatten (flattened);
 		Assert.Equal (flattened, q.Flatten ());
 		Assert.Null (q.Get ("extra"));
+
+		q.Unflatten ("zoom=1;no-value");
+		Assert.Equal ("1", q.Get ("zoom"));
 	}
 
 	[Fact]

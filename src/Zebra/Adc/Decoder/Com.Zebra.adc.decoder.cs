@@ -175,7 +175,7 @@ namespace Com.Zebra.Adc.Decoder
 			/// </returns>
 			/// <java-name>getMaxZoom</java-name>
 			public virtual unsafe int MaxZoom {
-				// Read-only; there is no setter for zoom on this type.
+				// Read-only; the zoom itself is set through Zoom.
 				[Register ("getMaxZoom", "()I", "GetGetMaxZoomHandler")]
 				get {
 					const string __id = "getMaxZoom.()I";
