@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Zebra.Adc.Decoder {
 public partial class BarCodeReader : global::Java.Lang.Object {
 	partial class Parameters {
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader']/method[@name='setGpsTimestamp' and count(parameter)=1 and parameter[1][@type='long']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader.Parameters']/method[@name='setGpsTimestamp' and count(parameter)=1 and parameter[1][@type='long']]"
 		[global::Android.Runtime.Register ("setGpsTimestamp", "(J)V", "GetSetGpsTimestamp_JHandler")]
 		public virtual unsafe void SetGpsTimestamp (long timestamp)
 		{
@@ -47,7 +47,7 @@ public partial class BarCodeReader : global::Java.Lang.Object {
 			__this.SetGpsTimestamp (timestamp);
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader']/method[@name='setJpegThumbnailSize' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader.Parameters']/method[@name='setJpegThumbnailSize' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
 		[global::Android.Runtime.Register ("setJpegThumbnailSize", "(II)V", "GetSetJpegThumbnailSize_IIHandler")]
 		public virtual unsafe void SetJpegThumbnailSize (int width, int height)
 		{
@@ -73,7 +73,7 @@ public partial class BarCodeReader : global::Java.Lang.Object {
 			__this.SetJpegThumbnailSize (width, height);
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader']/method[@name='setPictureSize' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader.Parameters']/method[@name='setPictureSize' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
 		[global::Android.Runtime.Register ("setPictureSize", "(II)V", "GetSetPictureSize_IIHandler")]
 		public virtual unsafe void SetPictureSize (int width, int height)
 		{
@@ -97,7 +97,7 @@ public partial class BarCodeReader : global::Java.Lang.Object {
 			__this.SetPictureSize (width, height);
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader']/method[@name='setPreviewFpsRange' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader.Parameters']/method[@name='setPreviewFpsRange' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
 		[global::Android.Runtime.Register ("setPreviewFpsRange", "(II)V", "GetSetPreviewFpsRange_IIHandler")]
 		public virtual unsafe void SetPreviewFpsRange (int min, int max)
 		{
@@ -123,7 +123,7 @@ public partial class BarCodeReader : global::Java.Lang.Object {
 			__this.SetPreviewFpsRange (min, max);
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader']/method[@name='setPreviewSize' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader.Parameters']/method[@name='setPreviewSize' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
 		[global::Android.Runtime.Register ("setPreviewSize", "(II)V", "GetSetPreviewSize_IIHandler")]
 		public virtual unsafe void SetPreviewSize (int width, int height)
 		{
@@ -147,7 +147,7 @@ public partial class BarCodeReader : global::Java.Lang.Object {
 			__this.SetPreviewSize (width, height);
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader']/method[@name='setRotation' and count(parameter)=1 and parameter[1][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader.Parameters']/method[@name='setRotation' and count(parameter)=1 and parameter[1][@type='int']]"
 		[global::Android.Runtime.Register ("setRotation", "(I)V", "GetSetRotation_IHandler")]
 		public virtual unsafe void SetRotation (int rotation)
 		{
@@ -170,7 +170,7 @@ public partial class BarCodeReader : global::Java.Lang.Object {
 			__this.SetRotation (rotation);
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader']/method[@name='unflatten' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader.Parameters']/method[@name='unflatten' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("unflatten", "(Ljava/lang/String;)V", "GetUnflatten_Ljava_lang_String_Handler")]
 		public virtual unsafe void Unflatten (string flattened)
 		{
