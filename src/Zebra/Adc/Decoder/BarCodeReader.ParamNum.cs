@@ -58,10 +58,10 @@ public partial class BarCodeReader : global::Java.Lang.Object {
 			try {
 				// GetType() is used rather than typeof(ParamNum), so a managed subclass gets its
 				// own Java class constructed.
-				JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				// TransferLocalRef means the wrapper takes the local reference from
 				// StartCreateInstance and becomes responsible for releasing it.
-				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				// The Java constructor runs only after the handle is set, so callbacks made from
 				// that constructor find this managed peer.
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);

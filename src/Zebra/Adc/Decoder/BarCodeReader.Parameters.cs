@@ -285,7 +285,7 @@ namespace Com.Zebra.Adc.Decoder
 				global::Com.Zebra.Adc.Decoder.BarCodeReader.Parameters __this = global::Java.Lang.Object.GetObject<global::Com.Zebra.Adc.Decoder.BarCodeReader.Parameters> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// The argument handle stays owned by Java (DoNotTransfer); GetString only copies
 				// its text into a managed string.
-				string antibanding = (string) JNIEnv.GetString (native_antibanding, JniHandleOwnership.DoNotTransfer);
+				string antibanding = JNIEnv.GetString (native_antibanding, JniHandleOwnership.DoNotTransfer);
 				__this.Antibanding = antibanding;
 			}
 #pragma warning restore 0169
@@ -354,7 +354,7 @@ namespace Com.Zebra.Adc.Decoder
 			static void n_SetColorEffect_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
 			{
 				global::Com.Zebra.Adc.Decoder.BarCodeReader.Parameters __this = global::Java.Lang.Object.GetObject<global::Com.Zebra.Adc.Decoder.BarCodeReader.Parameters> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				string value = (string) JNIEnv.GetString (native_value, JniHandleOwnership.DoNotTransfer);
+				string value = JNIEnv.GetString (native_value, JniHandleOwnership.DoNotTransfer);
 				__this.ColorEffect = value;
 			}
 #pragma warning restore 0169
@@ -476,7 +476,7 @@ namespace Com.Zebra.Adc.Decoder
 			static void n_SetFlashMode_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
 			{
 				global::Com.Zebra.Adc.Decoder.BarCodeReader.Parameters __this = global::Java.Lang.Object.GetObject<global::Com.Zebra.Adc.Decoder.BarCodeReader.Parameters> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				string value = (string) JNIEnv.GetString (native_value, JniHandleOwnership.DoNotTransfer);
+				string value = JNIEnv.GetString (native_value, JniHandleOwnership.DoNotTransfer);
 				__this.FlashMode = value;
 			}
 #pragma warning restore 0169
@@ -548,7 +548,7 @@ namespace Com.Zebra.Adc.Decoder
 			static void n_SetFocusMode_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
 			{
 				global::Com.Zebra.Adc.Decoder.BarCodeReader.Parameters __this = global::Java.Lang.Object.GetObject<global::Com.Zebra.Adc.Decoder.BarCodeReader.Parameters> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-				string value = (string) JNIEnv.GetString (native_value, JniHandleOwnership.DoNotTransfer);
+				string value = JNIEnv.GetString (native_value, JniHandleOwnership.DoNotTransfer);
 				__this.FocusMode = value;
 			}
 #pragma warning restore 0169

@@ -505,8 +505,8 @@ namespace Com.Zebra.Adc.Decoder {
 		static void n_SetParameters_Lcom_zebra_adc_decoder_BarCodeReader_Parameters_ (IntPtr jnienv, IntPtr native__this, IntPtr native__params)
 		{
 			global::Com.Zebra.Adc.Decoder.BarCodeReader __this = global::Java.Lang.Object.GetObject<global::Com.Zebra.Adc.Decoder.BarCodeReader> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Zebra.Adc.Decoder.BarCodeReader.Parameters p0 = global::Java.Lang.Object.GetObject<global::Com.Zebra.Adc.Decoder.BarCodeReader.Parameters> (native__params, JniHandleOwnership.DoNotTransfer);
-			__this.SetParameters (p0);
+			global::Com.Zebra.Adc.Decoder.BarCodeReader.Parameters @params = global::Java.Lang.Object.GetObject<global::Com.Zebra.Adc.Decoder.BarCodeReader.Parameters> (native__params, JniHandleOwnership.DoNotTransfer);
+			__this.SetParameters (@params);
 		}
 #pragma warning restore 0169
 
