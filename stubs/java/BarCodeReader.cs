@@ -273,7 +273,7 @@ namespace com.zebra.adc.decoder {
 			do {
 				zoom += Math.Sign (value - zoom);
 				parameters.setZoom (zoom);
-				settings = parameters.flatten ();
+				setParameters (parameters);
 				Call (zoomListener, "onZoomChange", "(IZLcom/zebra/adc/decoder/BarCodeReader;)V", zoom, zoom == value, this);
 			} while (zoom != value);
 		}
